@@ -6,8 +6,6 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class EliseWebServiceClient : System.ServiceModel.ClientBase<EliseWebService>, EliseWebService {
         
         private void OnCreateCompleteEliseMailFromMetadataCompleted(object state) {

@@ -3,8 +3,6 @@ namespace Ralvaza.Elise.ClientServices.EliseWS {
     using System.ServiceModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class EliseWebServiceClient : System.ServiceModel.ClientBase<EliseWebService>, EliseWebService {
         
         public void AddContactOrganizationAsync(Session session, ContactOrganizationParameters parameters) {

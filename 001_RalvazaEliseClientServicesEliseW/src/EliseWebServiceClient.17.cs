@@ -1,6 +1,4 @@
 namespace Ralvaza.Elise.ClientServices.EliseWS {
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
 public partial class EliseWebServiceClient : System.ServiceModel.ClientBase<EliseWebService>, EliseWebService {
     #region Private classes
     private partial class EliseWebServiceClientChannel : System.ServiceModel.ClientBase<EliseWebService>.ChannelBase<EliseWebService>, EliseWebService {
@@ -681,6 +679,136 @@ public partial class EliseWebServiceClient : System.ServiceModel.ClientBase<Elis
         public ResponseCompleteEliseMailBySortingResponse EndGetCompleteEliseMailBySorting(System.IAsyncResult result) {
             object[] _args = new object[0];
             return ((ResponseCompleteEliseMailBySortingResponse)(base.EndInvoke("GetCompleteEliseMailBySorting", _args, result)));
+        }
+
+        public System.IAsyncResult BeginGetDocumentLockInformation(Session session, string documentId, System.AsyncCallback callback, object asyncState) {
+            object[] _args = new object[2];
+            _args[0] = session;
+            _args[1] = documentId;
+            return base.BeginInvoke("GetDocumentLockInformation", _args, callback, asyncState);
+        }
+
+        public ResponseDocumentLockInfosResponse EndGetDocumentLockInformation(System.IAsyncResult result) {
+            object[] _args = new object[0];
+            return ((ResponseDocumentLockInfosResponse)(base.EndInvoke("GetDocumentLockInformation", _args, result)));
+        }
+
+        public System.IAsyncResult BeginProviderAuthentication(Session session, AuthenticationProviderParameters parameters, System.AsyncCallback callback, object asyncState) {
+            object[] _args = new object[2];
+            _args[0] = session;
+            _args[1] = parameters;
+            return base.BeginInvoke("ProviderAuthentication", _args, callback, asyncState);
+        }
+
+        public ResponseEliseWebServiceUser EndProviderAuthentication(System.IAsyncResult result) {
+            object[] _args = new object[0];
+            return ((ResponseEliseWebServiceUser)(base.EndInvoke("ProviderAuthentication", _args, result)));
+        }
+
+        public System.IAsyncResult BeginGetAuthenticationProviderDefinition(AuthenticationProviderDefinitionParameters parameters, System.AsyncCallback callback, object asyncState) {
+            object[] _args = new object[1];
+            _args[0] = parameters;
+            return base.BeginInvoke("GetAuthenticationProviderDefinition", _args, callback, asyncState);
+        }
+
+        public ResponseAuthenticationProviderDefinitionResponse EndGetAuthenticationProviderDefinition(System.IAsyncResult result) {
+            object[] _args = new object[0];
+            return ((ResponseAuthenticationProviderDefinitionResponse)(base.EndInvoke("GetAuthenticationProviderDefinition", _args, result)));
+        }
+
+        public System.IAsyncResult BeginGetCompleteEliseMailByDateIndex(Session session, GetCompleteEliseMailByDateIndexParameters completeEliseMailByDateIndexParameters, System.AsyncCallback callback, object asyncState) {
+            object[] _args = new object[2];
+            _args[0] = session;
+            _args[1] = completeEliseMailByDateIndexParameters;
+            return base.BeginInvoke("GetCompleteEliseMailByDateIndex", _args, callback, asyncState);
+        }
+
+        public ResponseCompleteEliseMailByDateIndexResponse EndGetCompleteEliseMailByDateIndex(System.IAsyncResult result) {
+            object[] _args = new object[0];
+            return ((ResponseCompleteEliseMailByDateIndexResponse)(base.EndInvoke("GetCompleteEliseMailByDateIndex", _args, result)));
+        }
+
+        public System.IAsyncResult BeginGetAddressBook(Session session, System.AsyncCallback callback, object asyncState) {
+            object[] _args = new object[1];
+            _args[0] = session;
+            return base.BeginInvoke("GetAddressBook", _args, callback, asyncState);
+        }
+
+        public ResponseAddressBookResponse EndGetAddressBook(System.IAsyncResult result) {
+            object[] _args = new object[0];
+            return ((ResponseAddressBookResponse)(base.EndInvoke("GetAddressBook", _args, result)));
+        }
+
+        public System.IAsyncResult BeginAddContactOrganization(Session session, ContactOrganizationParameters parameters, System.AsyncCallback callback, object asyncState) {
+            object[] _args = new object[2];
+            _args[0] = session;
+            _args[1] = parameters;
+            return base.BeginInvoke("AddContactOrganization", _args, callback, asyncState);
+        }
+
+        public ResponseContactOrganizationResponse EndAddContactOrganization(System.IAsyncResult result) {
+            object[] _args = new object[0];
+            return ((ResponseContactOrganizationResponse)(base.EndInvoke("AddContactOrganization", _args, result)));
+        }
+
+        public System.IAsyncResult BeginAddContactPerson(Session session, ContactPersonParameters parameters, System.AsyncCallback callback, object asyncState) {
+            object[] _args = new object[2];
+            _args[0] = session;
+            _args[1] = parameters;
+            return base.BeginInvoke("AddContactPerson", _args, callback, asyncState);
+        }
+
+        public ResponseContactPersonResponse EndAddContactPerson(System.IAsyncResult result) {
+            object[] _args = new object[0];
+            return ((ResponseContactPersonResponse)(base.EndInvoke("AddContactPerson", _args, result)));
+        }
+
+        public System.IAsyncResult BeginUpdateContactPerson(Session session, ContactPersonParameters parameters, System.AsyncCallback callback, object asyncState) {
+            object[] _args = new object[2];
+            _args[0] = session;
+            _args[1] = parameters;
+            return base.BeginInvoke("UpdateContactPerson", _args, callback, asyncState);
+        }
+
+        public ResponseContactPersonResponse EndUpdateContactPerson(System.IAsyncResult result) {
+            object[] _args = new object[0];
+            return ((ResponseContactPersonResponse)(base.EndInvoke("UpdateContactPerson", _args, result)));
+        }
+
+        public System.IAsyncResult BeginDeleteContactPerson(Session session, ContactPersonParameters parameters, System.AsyncCallback callback, object asyncState) {
+            object[] _args = new object[2];
+            _args[0] = session;
+            _args[1] = parameters;
+            return base.BeginInvoke("DeleteContactPerson", _args, callback, asyncState);
+        }
+
+        public ResponseDeleteContactResponse EndDeleteContactPerson(System.IAsyncResult result) {
+            object[] _args = new object[0];
+            return ((ResponseDeleteContactResponse)(base.EndInvoke("DeleteContactPerson", _args, result)));
+        }
+
+        public System.IAsyncResult BeginDeleteContactOrganization(Session session, ContactOrganizationParameters parameters, System.AsyncCallback callback, object asyncState) {
+            object[] _args = new object[2];
+            _args[0] = session;
+            _args[1] = parameters;
+            return base.BeginInvoke("DeleteContactOrganization", _args, callback, asyncState);
+        }
+
+        public ResponseDeleteContactResponse EndDeleteContactOrganization(System.IAsyncResult result) {
+            object[] _args = new object[0];
+            return ((ResponseDeleteContactResponse)(base.EndInvoke("DeleteContactOrganization", _args, result)));
+        }
+
+        public System.IAsyncResult BeginDeleteContactFunction(Session session, ContactFunctionParameters parameters, System.AsyncCallback callback, object asyncState) {
+            object[] _args = new object[2];
+            _args[0] = session;
+            _args[1] = parameters;
+            return base.BeginInvoke("DeleteContactFunction", _args, callback, asyncState);
+        }
+
+        public ResponseDeleteContactResponse EndDeleteContactFunction(System.IAsyncResult result) {
+            object[] _args = new object[0];
+            return ((ResponseDeleteContactResponse)(base.EndInvoke("DeleteContactFunction", _args, result)));
         }
     }
     #endregion

@@ -20,7 +20,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// </summary>
         private System.IAsyncResult OnBeginDeleteTriplet(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            Ralvaza.Elise.Entities.Session session = ((Ralvaza.Elise.Entities.Session)(inValues[0]));
+            Session session = ((Session)(inValues[0]));
             Ralvaza.Elise.ClientServices.EliseWS.DeleteTripletParameters parameters = ((Ralvaza.Elise.ClientServices.EliseWS.DeleteTripletParameters)(inValues[1]));
             // The call goes through the interface cast because BeginDeleteTriplet is an explicit
             // interface implementation and cannot be called on the class itself.
@@ -62,7 +62,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// This overload starts the call with a null user state, so handlers cannot tell concurrent
         /// DeleteTriplet calls apart by UserState.
         /// </summary>
-        public void DeleteTripletAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.DeleteTripletParameters parameters)
+        public void DeleteTripletAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.DeleteTripletParameters parameters)
         {
             this.DeleteTripletAsync(session, parameters, null);
         }
@@ -72,7 +72,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// DeleteTripletCompleted. The userState given here comes back unchanged as UserState in
         /// the event args.
         /// </summary>
-        public void DeleteTripletAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.DeleteTripletParameters parameters, object userState)
+        public void DeleteTripletAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.DeleteTripletParameters parameters, object userState)
         {
             // The three delegates are created on first use and cached in fields, so later calls
             // reuse them instead of allocating new ones.
@@ -101,7 +101,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// OnBeginGetContactCategories.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginGetContactCategories(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.ContactCategoryConfiguration configuration, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginGetContactCategories(Session session, Ralvaza.Elise.ClientServices.EliseWS.ContactCategoryConfiguration configuration, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGetContactCategories(session, configuration, callback, asyncState);
         }
@@ -118,7 +118,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// </summary>
         private System.IAsyncResult OnBeginGetContactCategories(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            Ralvaza.Elise.Entities.Session session = ((Ralvaza.Elise.Entities.Session)(inValues[0]));
+            Session session = ((Session)(inValues[0]));
             Ralvaza.Elise.ClientServices.EliseWS.ContactCategoryConfiguration configuration = ((Ralvaza.Elise.ClientServices.EliseWS.ContactCategoryConfiguration)(inValues[1]));
             return ((Ralvaza.Elise.ClientServices.EliseWS.EliseWebService)(this)).BeginGetContactCategories(session, configuration, callback, asyncState);
         }
@@ -151,7 +151,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// A null user state is passed, so concurrent calls cannot be told apart by UserState in
         /// the handler.
         /// </summary>
-        public void GetContactCategoriesAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.ContactCategoryConfiguration configuration)
+        public void GetContactCategoriesAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.ContactCategoryConfiguration configuration)
         {
             this.GetContactCategoriesAsync(session, configuration, null);
         }
@@ -160,7 +160,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// Each call reuses the cached begin, end and completion delegates. The configuration is
         /// sent as given, with no check for null here.
         /// </summary>
-        public void GetContactCategoriesAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.ContactCategoryConfiguration configuration, object userState)
+        public void GetContactCategoriesAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.ContactCategoryConfiguration configuration, object userState)
         {
             if ((this.onBeginGetContactCategoriesDelegate == null))
             {
@@ -187,7 +187,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// DeleteTriplet.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginGetTriplet(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.GetTripletParameters parameters, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginGetTriplet(Session session, Ralvaza.Elise.ClientServices.EliseWS.GetTripletParameters parameters, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGetTriplet(session, parameters, callback, asyncState);
         }
@@ -204,7 +204,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// </summary>
         private System.IAsyncResult OnBeginGetTriplet(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            Ralvaza.Elise.Entities.Session session = ((Ralvaza.Elise.Entities.Session)(inValues[0]));
+            Session session = ((Session)(inValues[0]));
             Ralvaza.Elise.ClientServices.EliseWS.GetTripletParameters parameters = ((Ralvaza.Elise.ClientServices.EliseWS.GetTripletParameters)(inValues[1]));
             return ((Ralvaza.Elise.ClientServices.EliseWS.EliseWebService)(this)).BeginGetTriplet(session, parameters, callback, asyncState);
         }
@@ -233,7 +233,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
             }
         }
 
-        public void GetTripletAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.GetTripletParameters parameters)
+        public void GetTripletAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.GetTripletParameters parameters)
         {
             this.GetTripletAsync(session, parameters, null);
         }
@@ -242,7 +242,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// The three delegates are created lazily and cached, so repeated calls allocate nothing
         /// new for them.
         /// </summary>
-        public void GetTripletAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.GetTripletParameters parameters, object userState)
+        public void GetTripletAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.GetTripletParameters parameters, object userState)
         {
             if ((this.onBeginGetTripletDelegate == null))
             {
@@ -267,7 +267,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// same second position as in the other operations.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginSendEliseMailByEmail(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.SendEliseMailConfiguration eliseMailConfiguration, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginSendEliseMailByEmail(Session session, Ralvaza.Elise.ClientServices.EliseWS.SendEliseMailConfiguration eliseMailConfiguration, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginSendEliseMailByEmail(session, eliseMailConfiguration, callback, asyncState);
         }
@@ -284,7 +284,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// </summary>
         private System.IAsyncResult OnBeginSendEliseMailByEmail(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            Ralvaza.Elise.Entities.Session session = ((Ralvaza.Elise.Entities.Session)(inValues[0]));
+            Session session = ((Session)(inValues[0]));
             Ralvaza.Elise.ClientServices.EliseWS.SendEliseMailConfiguration eliseMailConfiguration = ((Ralvaza.Elise.ClientServices.EliseWS.SendEliseMailConfiguration)(inValues[1]));
             return ((Ralvaza.Elise.ClientServices.EliseWS.EliseWebService)(this)).BeginSendEliseMailByEmail(session, eliseMailConfiguration, callback, asyncState);
         }
@@ -313,7 +313,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
             }
         }
 
-        public void SendEliseMailByEmailAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.SendEliseMailConfiguration eliseMailConfiguration)
+        public void SendEliseMailByEmailAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.SendEliseMailConfiguration eliseMailConfiguration)
         {
             this.SendEliseMailByEmailAsync(session, eliseMailConfiguration, null);
         }
@@ -322,7 +322,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// This returns before the mail request completes, and the result is available only through
         /// SendEliseMailByEmailCompleted.
         /// </summary>
-        public void SendEliseMailByEmailAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.SendEliseMailConfiguration eliseMailConfiguration, object userState)
+        public void SendEliseMailByEmailAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.SendEliseMailConfiguration eliseMailConfiguration, object userState)
         {
             if ((this.onBeginSendEliseMailByEmailDelegate == null))
             {
@@ -343,7 +343,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginGetCompleteEliseMailsByRack(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.GetCompleteEliseMailsByRackParameters parameters, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginGetCompleteEliseMailsByRack(Session session, Ralvaza.Elise.ClientServices.EliseWS.GetCompleteEliseMailsByRackParameters parameters, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGetCompleteEliseMailsByRack(session, parameters, callback, asyncState);
         }
@@ -360,7 +360,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// </summary>
         private System.IAsyncResult OnBeginGetCompleteEliseMailsByRack(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            Ralvaza.Elise.Entities.Session session = ((Ralvaza.Elise.Entities.Session)(inValues[0]));
+            Session session = ((Session)(inValues[0]));
             Ralvaza.Elise.ClientServices.EliseWS.GetCompleteEliseMailsByRackParameters parameters = ((Ralvaza.Elise.ClientServices.EliseWS.GetCompleteEliseMailsByRackParameters)(inValues[1]));
             return ((Ralvaza.Elise.ClientServices.EliseWS.EliseWebService)(this)).BeginGetCompleteEliseMailsByRack(session, parameters, callback, asyncState);
         }
@@ -389,7 +389,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
             }
         }
 
-        public void GetCompleteEliseMailsByRackAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.GetCompleteEliseMailsByRackParameters parameters)
+        public void GetCompleteEliseMailsByRackAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.GetCompleteEliseMailsByRackParameters parameters)
         {
             this.GetCompleteEliseMailsByRackAsync(session, parameters, null);
         }
@@ -398,7 +398,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// The cached delegates make repeated calls cheap. The userState given here is echoed back
         /// as UserState.
         /// </summary>
-        public void GetCompleteEliseMailsByRackAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.GetCompleteEliseMailsByRackParameters parameters, object userState)
+        public void GetCompleteEliseMailsByRackAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.GetCompleteEliseMailsByRackParameters parameters, object userState)
         {
             if ((this.onBeginGetCompleteEliseMailsByRackDelegate == null))
             {
@@ -425,7 +425,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// OnBeginReassignTask.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginReassignTask(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.ReassignTaskParameter parameters, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginReassignTask(Session session, Ralvaza.Elise.ClientServices.EliseWS.ReassignTaskParameter parameters, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginReassignTask(session, parameters, callback, asyncState);
         }
@@ -442,7 +442,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// </summary>
         private System.IAsyncResult OnBeginReassignTask(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            Ralvaza.Elise.Entities.Session session = ((Ralvaza.Elise.Entities.Session)(inValues[0]));
+            Session session = ((Session)(inValues[0]));
             Ralvaza.Elise.ClientServices.EliseWS.ReassignTaskParameter parameters = ((Ralvaza.Elise.ClientServices.EliseWS.ReassignTaskParameter)(inValues[1]));
             return ((Ralvaza.Elise.ClientServices.EliseWS.EliseWebService)(this)).BeginReassignTask(session, parameters, callback, asyncState);
         }
@@ -471,7 +471,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
             }
         }
 
-        public void ReassignTaskAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.ReassignTaskParameter parameters)
+        public void ReassignTaskAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.ReassignTaskParameter parameters)
         {
             this.ReassignTaskAsync(session, parameters, null);
         }
@@ -480,7 +480,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// This call only queues the request, and the outcome of the reassignment is known only
         /// once ReassignTaskCompleted is raised.
         /// </summary>
-        public void ReassignTaskAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.ReassignTaskParameter parameters, object userState)
+        public void ReassignTaskAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.ReassignTaskParameter parameters, object userState)
         {
             if ((this.onBeginReassignTaskDelegate == null))
             {
@@ -502,7 +502,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginGetTodoTasks(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.TodoTasksParameters parameters, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginGetTodoTasks(Session session, Ralvaza.Elise.ClientServices.EliseWS.TodoTasksParameters parameters, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGetTodoTasks(session, parameters, callback, asyncState);
         }
@@ -515,7 +515,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
 
         private System.IAsyncResult OnBeginGetTodoTasks(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            Ralvaza.Elise.Entities.Session session = ((Ralvaza.Elise.Entities.Session)(inValues[0]));
+            Session session = ((Session)(inValues[0]));
             Ralvaza.Elise.ClientServices.EliseWS.TodoTasksParameters parameters = ((Ralvaza.Elise.ClientServices.EliseWS.TodoTasksParameters)(inValues[1]));
             return ((Ralvaza.Elise.ClientServices.EliseWS.EliseWebService)(this)).BeginGetTodoTasks(session, parameters, callback, asyncState);
         }
@@ -543,7 +543,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
             }
         }
 
-        public void GetTodoTasksAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.TodoTasksParameters parameters)
+        public void GetTodoTasksAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.TodoTasksParameters parameters)
         {
             this.GetTodoTasksAsync(session, parameters, null);
         }
@@ -552,7 +552,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// The delegates are cached on first use, and userState travels through unchanged to the
         /// completed event.
         /// </summary>
-        public void GetTodoTasksAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.TodoTasksParameters parameters, object userState)
+        public void GetTodoTasksAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.TodoTasksParameters parameters, object userState)
         {
             if ((this.onBeginGetTodoTasksDelegate == null))
             {
@@ -577,7 +577,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// share the code that reads that result.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginProcessDocumentListItems(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.ProcessDocumentListItemsParameters parameters, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginProcessDocumentListItems(Session session, Ralvaza.Elise.ClientServices.EliseWS.ProcessDocumentListItemsParameters parameters, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginProcessDocumentListItems(session, parameters, callback, asyncState);
         }
@@ -594,7 +594,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// </summary>
         private System.IAsyncResult OnBeginProcessDocumentListItems(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            Ralvaza.Elise.Entities.Session session = ((Ralvaza.Elise.Entities.Session)(inValues[0]));
+            Session session = ((Session)(inValues[0]));
             Ralvaza.Elise.ClientServices.EliseWS.ProcessDocumentListItemsParameters parameters = ((Ralvaza.Elise.ClientServices.EliseWS.ProcessDocumentListItemsParameters)(inValues[1]));
             return ((Ralvaza.Elise.ClientServices.EliseWS.EliseWebService)(this)).BeginProcessDocumentListItems(session, parameters, callback, asyncState);
         }
@@ -623,7 +623,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
             }
         }
 
-        public void ProcessDocumentListItemsAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.ProcessDocumentListItemsParameters parameters)
+        public void ProcessDocumentListItemsAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.ProcessDocumentListItemsParameters parameters)
         {
             this.ProcessDocumentListItemsAsync(session, parameters, null);
         }
@@ -632,7 +632,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// This returns before the service responds, and the job response arrives only through
         /// ProcessDocumentListItemsCompleted.
         /// </summary>
-        public void ProcessDocumentListItemsAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.ProcessDocumentListItemsParameters parameters, object userState)
+        public void ProcessDocumentListItemsAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.ProcessDocumentListItemsParameters parameters, object userState)
         {
             if ((this.onBeginProcessDocumentListItemsDelegate == null))
             {
@@ -653,7 +653,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginSignDocumentListItems(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.SignDocumentListItemsParameters parameters, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginSignDocumentListItems(Session session, Ralvaza.Elise.ClientServices.EliseWS.SignDocumentListItemsParameters parameters, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginSignDocumentListItems(session, parameters, callback, asyncState);
         }
@@ -669,7 +669,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// </summary>
         private System.IAsyncResult OnBeginSignDocumentListItems(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            Ralvaza.Elise.Entities.Session session = ((Ralvaza.Elise.Entities.Session)(inValues[0]));
+            Session session = ((Session)(inValues[0]));
             Ralvaza.Elise.ClientServices.EliseWS.SignDocumentListItemsParameters parameters = ((Ralvaza.Elise.ClientServices.EliseWS.SignDocumentListItemsParameters)(inValues[1]));
             return ((Ralvaza.Elise.ClientServices.EliseWS.EliseWebService)(this)).BeginSignDocumentListItems(session, parameters, callback, asyncState);
         }
@@ -698,7 +698,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
             }
         }
 
-        public void SignDocumentListItemsAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.SignDocumentListItemsParameters parameters)
+        public void SignDocumentListItemsAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.SignDocumentListItemsParameters parameters)
         {
             this.SignDocumentListItemsAsync(session, parameters, null);
         }
@@ -707,7 +707,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// The cached delegates are shared by every SignDocumentListItems call made on this client
         /// instance.
         /// </summary>
-        public void SignDocumentListItemsAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.SignDocumentListItemsParameters parameters, object userState)
+        public void SignDocumentListItemsAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.SignDocumentListItemsParameters parameters, object userState)
         {
             if ((this.onBeginSignDocumentListItemsDelegate == null))
             {
@@ -728,7 +728,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginPreSignDocumentListItems(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.PreSignDocumentListItemsParameters parameters, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginPreSignDocumentListItems(Session session, Ralvaza.Elise.ClientServices.EliseWS.PreSignDocumentListItemsParameters parameters, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginPreSignDocumentListItems(session, parameters, callback, asyncState);
         }
@@ -745,7 +745,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// </summary>
         private System.IAsyncResult OnBeginPreSignDocumentListItems(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            Ralvaza.Elise.Entities.Session session = ((Ralvaza.Elise.Entities.Session)(inValues[0]));
+            Session session = ((Session)(inValues[0]));
             Ralvaza.Elise.ClientServices.EliseWS.PreSignDocumentListItemsParameters parameters = ((Ralvaza.Elise.ClientServices.EliseWS.PreSignDocumentListItemsParameters)(inValues[1]));
             return ((Ralvaza.Elise.ClientServices.EliseWS.EliseWebService)(this)).BeginPreSignDocumentListItems(session, parameters, callback, asyncState);
         }
@@ -774,7 +774,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
             }
         }
 
-        public void PreSignDocumentListItemsAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.PreSignDocumentListItemsParameters parameters)
+        public void PreSignDocumentListItemsAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.PreSignDocumentListItemsParameters parameters)
         {
             this.PreSignDocumentListItemsAsync(session, parameters, null);
         }
@@ -783,7 +783,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// This returns at once, and the pre-sign outcome comes only through
         /// PreSignDocumentListItemsCompleted.
         /// </summary>
-        public void PreSignDocumentListItemsAsync(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.PreSignDocumentListItemsParameters parameters, object userState)
+        public void PreSignDocumentListItemsAsync(Session session, Ralvaza.Elise.ClientServices.EliseWS.PreSignDocumentListItemsParameters parameters, object userState)
         {
             if ((this.onBeginPreSignDocumentListItemsDelegate == null))
             {
@@ -804,7 +804,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginPostSignDocumentListItems(Ralvaza.Elise.Entities.Session session, Ralvaza.Elise.ClientServices.EliseWS.PostSignDocumentListItemsParameters parameters, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult Ralvaza.Elise.ClientServices.EliseWS.EliseWebService.BeginPostSignDocumentListItems(Session session, Ralvaza.Elise.ClientServices.EliseWS.PostSignDocumentListItemsParameters parameters, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginPostSignDocumentListItems(session, parameters, callback, asyncState);
         }
@@ -821,7 +821,7 @@ namespace Ralvaza.Elise.ClientServices.EliseWS
         /// </summary>
         private System.IAsyncResult OnBeginPostSignDocumentListItems(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            Ralvaza.Elise.Entities.Session session = ((Ralvaza.Elise.Entities.Session)(inValues[0]));
+            Session session = ((Session)(inValues[0]));
             Ralvaza.Elise.ClientServices.EliseWS.PostSignDocumentListItemsParameters parameters = ((Ralvaza.Elise.ClientServices.EliseWS.PostSignDocumentListItemsParameters)(inValues[1]));
             return ((Ralvaza.Elise.ClientServices.EliseWS.EliseWebService)(this)).BeginPostSignDocumentListItems(session, parameters, callback, asyncState);
         }
