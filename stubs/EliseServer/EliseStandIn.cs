@@ -86,6 +86,13 @@ namespace EliseServer
             }
         }
 
+        /// <summary>The document's tasks as they stand now.</summary>
+        public IReadOnlyList<Task> TasksOf(string documentId)
+        {
+            lock (_lock)
+                return FindDocument(documentId).Tasks.ToList();
+        }
+
         Document FindDocument(string documentId) =>
             _data.Documents.FirstOrDefault(d => d.Id == documentId) ?? throw new ArgumentException($"Unknown document '{documentId}'.");
 

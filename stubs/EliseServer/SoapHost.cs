@@ -5,6 +5,8 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.Text;
 using System.Xml;
+using Ralvaza.Elise.ClientServices.EliseWS;
+using Task = System.Threading.Tasks.Task;
 
 namespace EliseServer
 {
@@ -20,9 +22,9 @@ namespace EliseServer
         {
             var builder = WebApplication.CreateBuilder(args);
             builder.Logging.ClearProviders();
+            builder.Services.AddSingleton(new EliseStandIn(Path.Combine(AppContext.BaseDirectory, "data.json")));
             var app = builder.Build();
-            var service = new EliseStandIn(Path.Combine(AppContext.BaseDirectory, "data.json"));
-            app.MapPost("/{**path}", context => HandleAsync(context, service));
+            app.MapPost("/{**path}", context => HandleAsync(context, context.RequestServices.GetRequiredService<EliseStandIn>()));
             return app;
         }
 
@@ -37,7 +39,7 @@ namespace EliseServer
             string response;
             try
             {
-                var method = typeof(EliseStandIn).GetMethod(operation, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                var method = (typeof(EliseWebService).GetMethod("Begin" + operation) != null ? typeof(EliseStandIn).GetMethod(operation) : null)
                     ?? throw new InvalidOperationException($"The operation '{operation}' is not available on this server.");
                 var result = method.Invoke(service, ReadArguments(body, method));
                 response = Envelope(writer =>

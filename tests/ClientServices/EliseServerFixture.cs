@@ -11,6 +11,8 @@ namespace Ralvaza.Elise.Tests.ClientServices
 
         public string Address { get; private set; }
 
+        public IServiceProvider Services => _server.Services;
+
         public async Task InitializeAsync()
         {
             _server = EliseServer.SoapHost.Create(new[] { "--urls", "http://127.0.0.1:0" });

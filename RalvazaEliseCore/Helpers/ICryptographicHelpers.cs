@@ -1,0 +1,9 @@
+namespace Ralvaza.Elise.Core.Helpers
+{
+	public interface ICryptographicHelpers
+	{
+		string Encrypt(string textToEncrypt);
+
+		string Decrypt(string encryptedText);
+	}
+}
