@@ -6,7 +6,8 @@ using SQLite;
 namespace Ralvaza.Elise.Core.Helpers
 {
 	/// <summary>
-	/// The application's settings, kept as key and value pairs in its SQLite file.
+	/// The application's settings, kept as key and value pairs in its SQLite file. Nothing here
+	/// resumes on the caller's thread, so a caller may wait for it there.
 	/// </summary>
 	public static class ApplicationSettings
 	{
@@ -16,21 +17,21 @@ namespace Ralvaza.Elise.Core.Helpers
 
 		static async Task<SQLiteAsyncConnection> OpenAsync()
 		{
-			var connection = await Mvx.IoCProvider.Resolve<ISqliteConnectionFactory>().GetConnectionAsync();
-			await connection.CreateTableAsync<ApplicationSetting>();
+			var connection = await Mvx.IoCProvider.Resolve<ISqliteConnectionFactory>().GetConnectionAsync().ConfigureAwait(false);
+			await connection.CreateTableAsync<ApplicationSetting>().ConfigureAwait(false);
 			return connection;
 		}
 
 		public static async Task<string> GetAsync(string key)
 		{
-			var connection = await OpenAsync();
-			return (await connection.FindAsync<ApplicationSetting>(key))?.Value;
+			var connection = await OpenAsync().ConfigureAwait(false);
+			return (await connection.FindAsync<ApplicationSetting>(key).ConfigureAwait(false))?.Value;
 		}
 
 		public static async Task SetAsync(string key, string value)
 		{
-			var connection = await OpenAsync();
-			await connection.InsertOrReplaceAsync(new ApplicationSetting { Key = key, Value = value });
+			var connection = await OpenAsync().ConfigureAwait(false);
+			await connection.InsertOrReplaceAsync(new ApplicationSetting { Key = key, Value = value }).ConfigureAwait(false);
 		}
 	}
 }

@@ -80,6 +80,7 @@ namespace MvvmCross.Binding.BindingContext
         readonly string[] _path;
         readonly List<INotifyPropertyChanged> _listened = new List<INotifyPropertyChanged>();
         object _source;
+        bool _updating;
 
         public MvxBinding(object target, string targetName, string sourcePath)
         {
@@ -124,8 +125,17 @@ namespace MvvmCross.Binding.BindingContext
                 return;
             if (_targetProperty.PropertyType == typeof(string) && value != null && !(value is string))
                 value = value.ToString();
-            if (!Equals(_targetProperty.GetValue(_target), value))
+            if (Equals(_targetProperty.GetValue(_target), value))
+                return;
+            _updating = true;
+            try
+            {
                 _targetProperty.SetValue(_target, value);
+            }
+            finally
+            {
+                _updating = false;
+            }
         }
 
         void OnSourceChanged(object sender, PropertyChangedEventArgs e)
@@ -137,13 +147,14 @@ namespace MvvmCross.Binding.BindingContext
 
         void OnTargetChanged(object sender, EventArgs e)
         {
-            if (_source == null || _path.Length == 0)
+            if (_updating || _source == null || _path.Length == 0)
                 return;
             var owner = _source;
             foreach (var name in _path.Take(_path.Length - 1))
                 owner = owner?.GetType().GetProperty(name)?.GetValue(owner);
             var property = owner?.GetType().GetProperty(_path[^1]);
-            if (property != null && property.CanWrite && !Equals(property.GetValue(owner), _targetProperty.GetValue(_target)))
+            if (property != null && property.CanWrite && property.PropertyType.IsAssignableFrom(_targetProperty.PropertyType)
+                && !Equals(property.GetValue(owner), _targetProperty.GetValue(_target)))
                 property.SetValue(owner, _targetProperty.GetValue(_target));
         }
 

@@ -9,7 +9,6 @@ using AndroidX.AppCompat.Widget;
 using Android.Views;
 using Android.Widget;
 using AndroidX.Core.Content;
-using Android.Media;
 using MvvmCross.Binding.BindingContext;
 using Ralvaza.Elise.Core.ViewModels.Pages;
 using Ralvaza.Elise.Core.i18n;
@@ -99,6 +98,8 @@ namespace Ralvaza.Elise.Droid.Views
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+
+            _dialogsManager = MvvmCross.Mvx.IoCProvider.Resolve<IDialogsManager>();
 
             var prefLanguage = (ListPreference)FindPreference("prefLanguage");
 
