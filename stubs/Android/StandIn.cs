@@ -121,11 +121,13 @@ namespace Android.Runtime
 
         /// <summary>
         /// The main thread: a single-threaded context that counts the asynchronous operations started
-        /// on it, so that "idle" means nothing queued and nothing awaited.
+        /// on it (service calls, async void handlers), so that "idle" means nothing queued and none of
+        /// them awaited.
         /// </summary>
         class Looper : SynchronizationContext
         {
             readonly BlockingCollection<(SendOrPostCallback, object)> _queue = new BlockingCollection<(SendOrPostCallback, object)>();
+            static readonly TimeSpan QuietPeriod = TimeSpan.FromMilliseconds(150);
             int _pending;
 
             public override void Post(SendOrPostCallback d, object state) => _queue.Add((d, state));
@@ -151,11 +153,17 @@ namespace Android.Runtime
                     OperationStarted();
                     Post(_ => { try { action(); } finally { OperationCompleted(); } }, null);
                     var deadline = DateTime.UtcNow.AddSeconds(60);
-                    while (Volatile.Read(ref _pending) > 0 || _queue.Count > 0)
+                    while (true)
                     {
-                        if (!_queue.TryTake(out var item, deadline - DateTime.UtcNow))
+                        // Work awaited on other threads (files, the database) is not counted, so
+                        // idle must also stay quiet for a moment.
+                        var wait = Volatile.Read(ref _pending) > 0 ? deadline - DateTime.UtcNow : QuietPeriod;
+                        if (_queue.TryTake(out var item, wait < TimeSpan.Zero ? TimeSpan.Zero : wait))
+                            item.Item1(item.Item2);
+                        else if (Volatile.Read(ref _pending) == 0)
+                            break;
+                        else if (DateTime.UtcNow >= deadline)
                             throw new TimeoutException("The app did not become idle.");
-                        item.Item1(item.Item2);
                     }
                 }
                 finally

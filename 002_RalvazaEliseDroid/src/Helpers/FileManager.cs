@@ -108,7 +108,7 @@ namespace Ralvaza.Elise.Droid.Helpers
 			var activity = Mvx.IoCProvider.Resolve<MvvmCross.Platforms.Android.IMvxAndroidCurrentTopActivity>().Activity;
 
 			var mimeType = cleanedExtension != "eml" ?
-				MimeTypeMap.Singleton.GetMimeTypeFromExtension(cleanedExtension) :
+				MimeTypeMap.Singleton.GetMimeTypeFromExtension(cleanedExtension.ToLower()) :
 				"message/rfc822";
 			var contentUri = FileProvider.GetUriForFile(activity, Application.Context.PackageName + ".provider", file);
 
