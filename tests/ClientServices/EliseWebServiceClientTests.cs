@@ -47,25 +47,36 @@ namespace Ralvaza.Elise.Tests.ClientServices
             Assert.Equal(new[] { "P-MARTIN", "P-MARTINEZ" }, e.Result.Data.Select(p => p.Id));
         }
 
+        Task<RequestTaskCompletedEventArgs> RequestTaskAsync(string documentId, string assigneeId, string message) =>
+            Completed<RequestTaskCompletedEventArgs>(h => _client.RequestTaskCompleted += h,
+                () => _client.RequestTaskAsync(new Session(), new RequestTaskParameters { DocumentId = documentId, AssigneeId = assigneeId, Message = message }));
+
         [Fact]
-        public async Task RequestTask_then_TransferTask_then_ProcessTaskNew_change_the_task_on_the_server()
+        public async Task RequestTask_gives_the_document_a_pending_task_for_the_person()
         {
-            var requested = await Completed<RequestTaskCompletedEventArgs>(h => _client.RequestTaskCompleted += h,
-                () => _client.RequestTaskAsync(new Session(), new RequestTaskParameters { DocumentId = "DOC-2", AssigneeId = "P-MARTIN", Message = "Sign it" }));
-            var task = requested.Result.Data.Task;
+            var task = (await RequestTaskAsync("DOC-2", "P-MARTIN", "Sign it")).Result.Data.Task;
+
             Assert.Equal(("DOC-2", "P-MARTIN", "Sign it", EliseTaskState.Pending), (task.DocumentId, task.AssigneeId, task.Message, task.State));
+        }
 
-            var transferred = await Completed<TransferTaskCompletedEventArgs>(h => _client.TransferTaskCompleted += h,
-                () => _client.TransferTaskAsync(new Session(), new TransferTaskParameters { DocumentId = "DOC-2", TaskId = task.Id, AssigneeId = "S-LEGAL", Message = "For you" }));
-            Assert.Equal((task.Id, "S-LEGAL", "For you"), (transferred.Result.Data.Task.Id, transferred.Result.Data.Task.AssigneeId, transferred.Result.Data.Task.Message));
+        [Fact]
+        public async Task TransferTask_gives_the_task_to_another_person_with_the_message()
+        {
+            var e = await Completed<TransferTaskCompletedEventArgs>(h => _client.TransferTaskCompleted += h,
+                () => _client.TransferTaskAsync(new Session(), new TransferTaskParameters { DocumentId = "DOC-1", TaskId = 1, AssigneeId = "S-LEGAL", Message = "For you" }));
 
-            var processed = await Completed<ProcessTaskNewCompletedEventArgs>(h => _client.ProcessTaskNewCompleted += h,
+            Assert.Equal((1, "S-LEGAL", "For you"), (e.Result.Data.Task.Id, e.Result.Data.Task.AssigneeId, e.Result.Data.Task.Message));
+        }
+
+        [Fact]
+        public async Task ProcessTaskNew_processes_the_task_and_a_second_time_is_refused()
+        {
+            var task = (await RequestTaskAsync("DOC-2", "P-DURAND", null)).Result.Data.Task;
+            Task<ProcessTaskNewCompletedEventArgs> ProcessAsync() => Completed<ProcessTaskNewCompletedEventArgs>(h => _client.ProcessTaskNewCompleted += h,
                 () => _client.ProcessTaskNewAsync(new Session(), new ProcessTaskParameters { DocumentId = "DOC-2", TaskId = task.Id }));
-            Assert.Equal(EliseTaskState.Done, processed.Result.Data.State);
 
-            var again = await Completed<ProcessTaskNewCompletedEventArgs>(h => _client.ProcessTaskNewCompleted += h,
-                () => _client.ProcessTaskNewAsync(new Session(), new ProcessTaskParameters { DocumentId = "DOC-2", TaskId = task.Id }));
-            Assert.Contains("already processed", Assert.IsType<FaultException>(again.Error).Message);
+            Assert.Equal(EliseTaskState.Done, (await ProcessAsync()).Result.Data.State);
+            Assert.Contains("already processed", Assert.IsType<FaultException>((await ProcessAsync()).Error).Message);
         }
 
         [Fact]
