@@ -219,8 +219,10 @@ namespace MvvmCross.Platforms.Android.Views
         {
             base.OnCreate(savedInstanceState);
             if (ViewModel == null && Mvx.IoCProvider.CanResolve<IMvxAppStart>() && StandIn.Activities.Count == 1)
-                _ = Mvx.IoCProvider.Resolve<IMvxAppStart>().StartAsync();
+                StartApp();
         }
+
+        static async void StartApp() => await Mvx.IoCProvider.Resolve<IMvxAppStart>().StartAsync();
 
         public override void SetContentView(int layoutResId) =>
             SetContentView(((IMvxAndroidBindingContext)BindingContext).BindingInflate(layoutResId, null));

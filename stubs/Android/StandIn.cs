@@ -127,7 +127,6 @@ namespace Android.Runtime
         class Looper : SynchronizationContext
         {
             readonly BlockingCollection<(SendOrPostCallback, object)> _queue = new BlockingCollection<(SendOrPostCallback, object)>();
-            static readonly TimeSpan QuietPeriod = TimeSpan.FromMilliseconds(150);
             int _pending;
 
             public override void Post(SendOrPostCallback d, object state) => _queue.Add((d, state));
@@ -155,15 +154,15 @@ namespace Android.Runtime
                     var deadline = DateTime.UtcNow.AddSeconds(60);
                     while (true)
                     {
-                        // Work awaited on other threads (files, the database) is not counted, so
-                        // idle must also stay quiet for a moment.
-                        var wait = Volatile.Read(ref _pending) > 0 ? deadline - DateTime.UtcNow : QuietPeriod;
-                        if (_queue.TryTake(out var item, wait < TimeSpan.Zero ? TimeSpan.Zero : wait))
-                            item.Item1(item.Item2);
-                        else if (Volatile.Read(ref _pending) == 0)
-                            break;
-                        else if (DateTime.UtcNow >= deadline)
-                            throw new TimeoutException("The app did not become idle.");
+                        if (!_queue.TryTake(out var item))
+                        {
+                            if (Volatile.Read(ref _pending) == 0)
+                                break;
+                            var wait = deadline - DateTime.UtcNow;
+                            if (!_queue.TryTake(out item, wait < TimeSpan.Zero ? TimeSpan.Zero : wait))
+                                throw new TimeoutException("The app did not become idle.");
+                        }
+                        item.Item1(item.Item2);
                     }
                 }
                 finally

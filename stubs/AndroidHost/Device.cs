@@ -48,8 +48,8 @@ namespace AndroidHost
             var activity = StandIn.TopActivity;
             switch (words[0])
             {
-                case "tap" when StandIn.Dialogs.LastOrDefault() is AlertDialog alert && (alert.GetButton((int)DialogButtonType.Positive)?.Text == words[1] || alert.GetButton((int)DialogButtonType.Negative)?.Text == words[1]):
-                    (alert.GetButton((int)DialogButtonType.Positive).Text == words[1] ? alert.GetButton((int)DialogButtonType.Positive) : alert.GetButton((int)DialogButtonType.Negative)).PerformClick();
+                case "tap" when AlertButton(words[1]) is Button button:
+                    button.PerformClick();
                     break;
                 case "tap":
                     var view = Find(words[1]);
@@ -91,6 +91,11 @@ namespace AndroidHost
                     throw new ArgumentException($"Unknown touch '{words[0]}'. Touches: {Touches}");
             }
         }
+
+        static Button AlertButton(string text) =>
+            StandIn.Dialogs.LastOrDefault() is AlertDialog alert
+                ? new[] { DialogButtonType.Positive, DialogButtonType.Negative }.Select(type => alert.GetButton((int)type)).FirstOrDefault(b => b?.Text == text)
+                : null;
 
         static Preference Preference(string key) =>
             (StandIn.TopActivity as PreferenceActivity)?.FindPreference(key) ?? throw new ArgumentException($"No preference '{key}' on this screen.");

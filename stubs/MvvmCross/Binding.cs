@@ -78,7 +78,7 @@ namespace MvvmCross.Binding.BindingContext
         readonly object _target;
         readonly PropertyInfo _targetProperty;
         readonly string[] _path;
-        readonly List<INotifyPropertyChanged> _listened = new List<INotifyPropertyChanged>();
+        readonly List<(INotifyPropertyChanged Source, string Name)> _listened = new List<(INotifyPropertyChanged, string)>();
         object _source;
         bool _updating;
 
@@ -107,7 +107,7 @@ namespace MvvmCross.Binding.BindingContext
         void Update()
         {
             foreach (var listened in _listened)
-                listened.PropertyChanged -= OnSourceChanged;
+                listened.Source.PropertyChanged -= OnSourceChanged;
             _listened.Clear();
             var value = _source;
             foreach (var name in _path)
@@ -117,7 +117,7 @@ namespace MvvmCross.Binding.BindingContext
                 if (value is INotifyPropertyChanged notifying)
                 {
                     notifying.PropertyChanged += OnSourceChanged;
-                    _listened.Add(notifying);
+                    _listened.Add((notifying, name));
                 }
                 value = value.GetType().GetProperty(name)?.GetValue(value);
             }
@@ -140,8 +140,7 @@ namespace MvvmCross.Binding.BindingContext
 
         void OnSourceChanged(object sender, PropertyChangedEventArgs e)
         {
-            var index = _listened.IndexOf((INotifyPropertyChanged)sender);
-            if (index >= 0 && index < _path.Length && (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == _path[index]))
+            if (_listened.Any(l => l.Source == sender && (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == l.Name)))
                 Update();
         }
 

@@ -49,6 +49,13 @@ namespace Ralvaza.Elise.Tests.Droid
             return result;
         }
 
+        static T AwaitOnMainThread<T>(Func<Task<T>> function)
+        {
+            T result = default;
+            StandIn.Run(async () => result = await function());
+            return result;
+        }
+
         [Fact]
         public void The_app_starts_on_the_first_mailbox_and_its_trays_and_pulling_reloads_them()
         {
@@ -140,7 +147,7 @@ namespace Ralvaza.Elise.Tests.Droid
             var forward = OnMainThread(() => new DocumentAskForTaskPopup(Main, task.Id, "DOC-2", true));
             OnMainThread(() => PopupManager.DisplayAsPopupAsync(forward));
             Assert.Equal("ic_forward_dark", ((ImageView)Device.Find("DocumentAskForTaskPopupIcon")).Drawable.Name);
-            OnMainThread(() => forward.ViewModel.SetPeopleAsSelectedAsync(new Flowchart { Id = "S-LEGAL", Name = "Legal service" }, true));
+            StandIn.Run(() => forward.ViewModel.SetPeopleAsSelectedAsync(new Flowchart { Id = "S-LEGAL", Name = "Legal service" }, true));
             Device.Touch("tap DocumentAskForTaskPopupSendButton");
             Assert.Equal("S-LEGAL", Assert.Single(Server.TasksOf("DOC-2")).AssigneeId);
         }
@@ -170,8 +177,8 @@ namespace Ralvaza.Elise.Tests.Droid
         public void Dialogs_show_toasts_and_a_question_answered_by_its_buttons()
         {
             var dialogs = Mvx.IoCProvider.Resolve<IDialogsManager>();
-            OnMainThread(() => dialogs.ShowMessage("Elise", "Saved"));
-            OnMainThread(() => dialogs.ShowMessage("Elise", "Failed", "timeout"));
+            AwaitOnMainThread(() => dialogs.ShowMessage("Elise", "Saved"));
+            AwaitOnMainThread(() => dialogs.ShowMessage("Elise", "Failed", "timeout"));
             Assert.Equal(new[] { "Saved", "Failed\ntimeout" }, StandIn.Toasts);
 
             var answer = OnMainThread(() => dialogs.ShowQuestionAsync("Elise", "Delete?"));
@@ -185,14 +192,14 @@ namespace Ralvaza.Elise.Tests.Droid
         public void Files_open_with_the_viewer_for_their_type_through_a_content_uri()
         {
             var files = Mvx.IoCProvider.Resolve<IFileManager>();
-            Assert.True(OnMainThread(() => files.LaunchFileAsync("Report.PDF", new byte[] { 1, 2 })).Result);
+            Assert.True(AwaitOnMainThread(() => files.LaunchFileAsync("Report.PDF", new byte[] { 1, 2 })));
 
             var intent = StandIn.StartedIntents.Single();
             Assert.Equal(("android.intent.action.VIEW", "content://ralvaza.elise.droid.provider/cache/EliseMobile/Report.PDF", "application/pdf"), (intent.Action, intent.Data.ToString(), intent.Type));
             Assert.True(intent.Flags.HasFlag(Android.Content.ActivityFlags.GrantReadUriPermission));
             Assert.True(files.HasValidMimeType("mail.eml"));
             Assert.False(files.HasValidMimeType("README"));
-            Assert.False(OnMainThread(() => files.LaunchFileAsync("README", new byte[0])).Result);
+            Assert.False(AwaitOnMainThread(() => files.LaunchFileAsync("README", new byte[0])));
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading.Tasks;
 using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
@@ -38,7 +37,7 @@ namespace Ralvaza.Elise.Core.ViewModels.Fragments
 			{
 				_searchedText = value;
 				RaisePropertyChanged();
-				_ = SearchAsync(value);
+				Search(value);
 			}
 		}
 
@@ -50,7 +49,7 @@ namespace Ralvaza.Elise.Core.ViewModels.Fragments
 
 		public MvxCommand<Flowchart> SelectResultCommand { get; }
 
-		private async Task SearchAsync(string text)
+		private async void Search(string text)
 		{
 			try
 			{
