@@ -148,6 +148,8 @@ namespace AndroidHost
             var line = $"{new string(' ', depth * 2)}{row}{(id == null ? "" : "#" + id + " ")}{view.GetType().Name}";
             if (view is TextView label)
                 line += label.Text.Length > 0 ? $" \"{label.Text}\"" : label.Hint == null ? "" : $" ({label.Hint})";
+            if (view is Toolbar toolbar)
+                line += $" \"{toolbar.Title}\"";
             if (view is SwipeRefreshLayout refresh && refresh.Refreshing)
                 line += " refreshing";
             text.AppendLine(line);
