@@ -13,8 +13,6 @@ namespace Android.App
 {
     public class Activity : Context
     {
-        string _title;
-
         public Intent Intent { get; set; }
         public bool IsFinishing { get; private set; }
         public View ContentView { get; private set; }
@@ -22,11 +20,7 @@ namespace Android.App
         public List<IMenuItem> OptionsMenu { get; } = new List<IMenuItem>();
         public LayoutInflater LayoutInflater => LayoutInflater.From(this);
 
-        public string Title
-        {
-            get => _title;
-            set => _title = value;
-        }
+        public string Title { get; set; }
 
         internal void PerformCreate()
         {

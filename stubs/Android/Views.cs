@@ -20,7 +20,6 @@ namespace Android.Views
         public ViewGroup Parent { get; internal set; }
         public bool Clickable { get; set; }
         public bool Focusable { get; set; }
-        public bool IsFocused => Window?.CurrentFocus == this;
         public Drawable Background { get; private set; }
         public object WindowToken => Window;
         /// <summary>The layout this view was inflated from, where it is the layout's root.</summary>

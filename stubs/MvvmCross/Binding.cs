@@ -50,26 +50,21 @@ namespace MvvmCross.Binding.BindingContext
         }
     }
 
+    /// <summary>
+    /// The fluent binding set. The app describes no fluent bindings (its views bind through MvxBind in
+    /// their layouts), so this replacement offers no Bind and Apply has nothing to apply.
+    /// </summary>
     public class MvxFluentBindingDescriptionSet<TOwner, TSource> where TOwner : class, IMvxBindingContextOwner
     {
-        readonly List<Action<MvxBindingContext>> _descriptions = new List<Action<MvxBindingContext>>();
-        readonly TOwner _owner;
-
-        public MvxFluentBindingDescriptionSet(TOwner owner) => _owner = owner;
-
-        /// <summary>Applies the bindings described on this set to the owner's binding context.</summary>
         public void Apply()
         {
-            foreach (var description in _descriptions)
-                description((MvxBindingContext)_owner.BindingContext);
-            _descriptions.Clear();
         }
     }
 
     public static class MvxBindingContextOwnerExtensions
     {
         public static MvxFluentBindingDescriptionSet<TOwner, TSource> CreateBindingSet<TOwner, TSource>(this TOwner owner)
-            where TOwner : class, IMvxBindingContextOwner => new MvxFluentBindingDescriptionSet<TOwner, TSource>(owner);
+            where TOwner : class, IMvxBindingContextOwner => new MvxFluentBindingDescriptionSet<TOwner, TSource>();
     }
 
     /// <summary>One target property or event bound to a source path.</summary>

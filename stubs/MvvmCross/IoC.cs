@@ -1,5 +1,5 @@
-// Stands in for MvvmCross's IoC container (Mvx.IoCProvider): registrations, singletons, resolution
-// and construction with constructor injection.
+// Stands in for MvvmCross's IoC container (Mvx.IoCProvider): singletons, resolution and
+// construction with constructor injection.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,15 +20,6 @@ namespace MvvmCross
 
         public void RegisterSingleton<TInterface>(TInterface instance) where TInterface : class =>
             _factories[typeof(TInterface)] = () => instance;
-
-        public void LazyConstructAndRegisterSingleton<TInterface, TType>() where TInterface : class where TType : class, TInterface
-        {
-            var instance = new Lazy<object>(() => IoCConstruct(typeof(TType)));
-            _factories[typeof(TInterface)] = () => instance.Value;
-        }
-
-        public void RegisterType<TInterface, TType>() where TInterface : class where TType : class, TInterface =>
-            _factories[typeof(TInterface)] = () => IoCConstruct(typeof(TType));
 
         public bool CanResolve<T>() => _factories.ContainsKey(typeof(T));
 
