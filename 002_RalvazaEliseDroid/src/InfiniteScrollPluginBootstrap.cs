@@ -1,5 +1,5 @@
 using Ralvaza.Elise.Core.Helpers.InfiniteScroll;
-using MvvmCross.Platform.Plugins;
+using MvvmCross.Plugin;
 
 namespace Ralvaza.Elise.Droid
 {

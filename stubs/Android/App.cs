@@ -228,15 +228,6 @@ namespace Android.OS
             public static BuildVersionCodes SdkInt => BuildVersionCodes.Q;
         }
     }
-
-    /// <summary>The device's storage: folders under the stand-in's data directory.</summary>
-    public static class Environment
-    {
-        public static string DirectoryDownloads => "Download";
-
-        public static Java.IO.File GetExternalStoragePublicDirectory(string type) =>
-            new Java.IO.File(System.IO.Path.Combine(StandIn.DataDirectory, "storage", type));
-    }
 }
 
 namespace Java.IO

@@ -9,6 +9,11 @@ namespace MvvmCross.Plugin
     {
         void Load();
     }
+
+    public class MvxPluginBootstrapAction<TPlugin> : MvvmCross.Core.IMvxBootstrapAction where TPlugin : IMvxPlugin, new()
+    {
+        public virtual void Run() => new TPlugin().Load();
+    }
 }
 
 namespace MvvmCross.Core
@@ -26,13 +31,5 @@ namespace MvvmCross.Core
             foreach (var type in assembly.GetTypes().Where(t => typeof(IMvxBootstrapAction).IsAssignableFrom(t) && !t.IsAbstract))
                 ((IMvxBootstrapAction)Activator.CreateInstance(type)).Run();
         }
-    }
-}
-
-namespace MvvmCross.Platform.Plugins
-{
-    public class MvxPluginBootstrapAction<TPlugin> : MvvmCross.Core.IMvxBootstrapAction where TPlugin : MvvmCross.Plugin.IMvxPlugin, new()
-    {
-        public virtual void Run() => new TPlugin().Load();
     }
 }

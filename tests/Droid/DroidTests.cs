@@ -76,8 +76,8 @@ namespace Ralvaza.Elise.Tests.Droid
         {
             Device.Touch("menu Settings");
             Assert.IsType<SettingsView>(StandIn.TopActivity);
-            var downloads = Path.Combine(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryDownloads).AbsolutePath, "EliseMobile");
-            Directory.CreateDirectory(downloads);
+            var workingFolder = Path.Combine(Xamarin.Essentials.FileSystem.CacheDirectory, "EliseMobile");
+            Directory.CreateDirectory(workingFolder);
 
             Device.Touch("pref prefLanguage en");
             Assert.Equal("en-US", await ApplicationSettings.GetAsync(ApplicationSettings.SETTINGS_SESSION_LANGUAGE));
@@ -86,7 +86,7 @@ namespace Ralvaza.Elise.Tests.Droid
             Assert.Equal("français", ((SettingsView)StandIn.TopActivity).FindPreference("prefLanguage").Summary);
             Device.Touch("click-pref prefCleanCache");
             Assert.Equal(new[] { Strings.PreferenceView_PreferenceLanguage_WarnUserForReboot, Strings.PreferenceView_PreferenceLanguage_WarnUserForReboot, Strings.PreferenceView_PreferenceAdvancedCleanCacheDone }, StandIn.Toasts);
-            Assert.False(Directory.Exists(downloads));
+            Assert.False(Directory.Exists(workingFolder));
 
             Device.Touch("back");
             Assert.IsType<MainContainerView>(StandIn.TopActivity);
@@ -174,7 +174,7 @@ namespace Ralvaza.Elise.Tests.Droid
         }
 
         [Fact]
-        public void Dialogs_show_toasts_and_a_question_answered_by_its_buttons()
+        public void Dialogs_show_toasts_and_a_question_answered_by_its_buttons_or_no_when_dismissed()
         {
             var dialogs = Mvx.IoCProvider.Resolve<IDialogsManager>();
             AwaitOnMainThread(() => dialogs.ShowMessage("Elise", "Saved"));
@@ -186,6 +186,11 @@ namespace Ralvaza.Elise.Tests.Droid
             Device.Touch("tap Oui");
             Assert.True(answer.Result);
             Assert.Empty(StandIn.Dialogs);
+
+            var dismissed = OnMainThread(() => dialogs.ShowQuestionAsync("Elise", "Delete?"));
+            Device.Touch("back");
+            Assert.True(dismissed.IsCompleted);
+            Assert.False(dismissed.Result);
         }
 
         [Fact]

@@ -57,7 +57,10 @@ namespace Ralvaza.Elise.Droid.Helpers
 				tcs.SetResult(false);
 			});
 
-			alert.Show();
+			alert.Show().DismissEvent += (sender, args) =>
+			{
+				tcs.TrySetResult(false);
+			};
 
 			return tcs.Task;
 		}

@@ -40,7 +40,7 @@ namespace Ralvaza.Elise.Droid.Helpers
 
 		public void Cleanup()
 		{
-			var workingFolder = Path.Combine(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryDownloads).AbsolutePath, RALVAZA_WORKINGTEMPORARY_FOLDERNAME);
+			var workingFolder = Path.Combine(Xamarin.Essentials.FileSystem.CacheDirectory, RALVAZA_WORKINGTEMPORARY_FOLDERNAME);
 
 			if (Directory.Exists(workingFolder))
 				Directory.Delete(workingFolder, true);

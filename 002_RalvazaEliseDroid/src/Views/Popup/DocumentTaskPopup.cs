@@ -67,6 +67,7 @@ namespace Ralvaza.Elise.Droid.Views.Popup
 
 		public void NotifyOnClose()
 		{
+			ViewModel.PropertyChanged -= Vm_PropertyChanged;
 			ViewModel.Document.IsConfirmTaskPopupVisible = false;
 		}
 	}
